@@ -670,6 +670,7 @@ namespace Amazon2
             this.Name = "listViewDeleteList";
             this.Text = "リストラ君(体験版)";
             this.Load += new System.EventHandler(this.Form1_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
             this.ResumeLayout(false);
             this.PerformLayout();
