@@ -365,6 +365,7 @@ namespace Amazon2
 
                 //通信
                 response = service.ItemLookup(request);
+                ErrorCheck(response.Items[0].Request.Errors);
 
             }
 

@@ -75,8 +75,17 @@ namespace Amazon2.com.amazonaws.ecs {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://webservices.amazon.com/AWSECommerceService/2011-08-01")]
     public partial class Items {
         
+        public Request Request;
+        
         [System.Xml.Serialization.XmlElementAttribute("Item")]
         public Item[] Item;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.amazon.com/AWSECommerceService/2011-08-01")]
+    public partial class Request {
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Error", IsNullable=false)]
+        public ErrorsError[] Errors;
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://webservices.amazon.com/AWSECommerceService/2011-08-01")]
