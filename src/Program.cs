@@ -8,7 +8,6 @@ namespace Amazon2
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
             Application.Run(new listViewDeleteList());
         }
     }

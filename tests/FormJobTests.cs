@@ -2,7 +2,6 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using Amazon2;
 using Amazon2.Properties;
 using Xunit;
 
