@@ -56,8 +56,12 @@ namespace Amazon2
                     string[] result = instr.Split('\t');
                     // Column 10 holds the product ID. Leading zeros may be lost in the listing
                     // file, so 9- and 8-character IDs are left-padded back to 10 to match the
-                    // generated ISBN-10. Every data row needs at least 11 tab fields or result[10]
-                    // throws.
+                    // generated ISBN-10. A blank or short line with fewer than 11 tab fields has
+                    // no product ID and is skipped.
+                    if (result.Length < 11)
+                    {
+                        continue;
+                    }
                     if (result[10].Length == 9)
                     {
                         result[10] = "0" + result[10];
@@ -150,8 +154,8 @@ namespace Amazon2
                     for (int i = 0, j = listViewSyuppinList.Items.Count; i < j; i++)
                     {
                         // Every matching row overwrites the array, so with duplicate product IDs
-                        // the last match wins. With no match the array stays all null, and a null
-                        // row is what gets queued for deletion below.
+                        // the last match wins. With no match the array stays all null, and nothing
+                        // is queued for deletion below.
                         if (tIsbn10.Equals(listViewSyuppinList.Items[i].SubItems[10].Text))
                         {
                             dataarrayMatch[0] = listViewSyuppinList.Items[i].Text;
@@ -215,6 +219,12 @@ namespace Amazon2
                         labelKakaku1Hyoji.Text = response.Items[0].Item[0].Offers.Offer[0].OfferListing[0].Price.Amount;
                         kakaku1 = labelKakaku1Hyoji.Text;
                         labelJyotai1.Text = response.Items[0].Item[0].Offers.Offer[0].OfferAttributes.SubCondition;
+                        // Offers 2 and 3 are cleared first, so a product with fewer offers shows
+                        // none of the previous product's.
+                        labelKakaku2Hyoji.Text = "";
+                        labelJyotai2.Text = "";
+                        labelKakaku3Hyoji.Text = "";
+                        labelJyotai3.Text = "";
 
                         if (totalUsed >= 2)
                         {
@@ -274,7 +284,7 @@ namespace Amazon2
                     textBoxISBN.Text = ""; 
 
                     
-                    if (labelHanteiKekka.Text.Equals("×"))
+                    if (labelHanteiKekka.Text.Equals("×") && dataarrayMatch[10] != null)
                     {
                         //取得ファイル出力処理
                         // 出力用の ファイル を開く
@@ -424,8 +434,13 @@ namespace Amazon2
                     //区切り文字\tで分割したものを戻り値とする
                     string instr = str1;
                     string[] result = instr.Split('\t');
-                    // Same padding rule as at form load: 9- or 8-character product IDs get leading
-                    // zeros so they compare equal to the 10-character ISBN-10.
+                    // Same rules as at form load: a line without the product ID column is skipped,
+                    // and 9- or 8-character product IDs get leading zeros so they compare equal to
+                    // the 10-character ISBN-10.
+                    if (result.Length < 11)
+                    {
+                        continue;
+                    }
                     if (result[10].Length == 9)
                     {
                         result[10] = "0" + result[10];
@@ -465,6 +480,18 @@ namespace Amazon2
                 buttonWrite.Enabled = false;
                 return;
             }
+            // Rows queued in an earlier session are only in the file: every line of it is kept but
+            // the header and the rows whose product ID is in this list.
+            List<string> earlier = new List<string>();
+            if (File.Exists(textBoxDelete.Text))
+            {
+                earlier.AddRange(File.ReadAllLines(textBoxDelete.Text, Encoding.GetEncoding("Shift_JIS")));
+            }
+            earlier.RemoveAll(line => line.StartsWith("product-id\t"));
+            foreach (ListViewItem item in listViewDelete.Items)
+            {
+                earlier.RemoveAll(line => line.StartsWith(item.SubItems[10].Text + "\t"));
+            }
             // Checked items are removed from the last index down, because removing an item shrinks
             // CheckedItems and would shift the items still waiting to be removed.
             for (int j = listViewDelete.CheckedItems.Count - 1; j >= 0; j--)
@@ -472,10 +499,15 @@ namespace Amazon2
                 listViewDelete.CheckedItems[j].Remove();
             }
 
-            // The deletion file is overwritten (append false) with a header plus every remaining
-            // row, so unchecked rows survive and checked ones are dropped from the file.
+            // The deletion file is overwritten (append false) with a header, the rows an earlier
+            // session queued, then every remaining row, so unchecked rows survive and checked ones
+            // are dropped from the file.
             StreamWriter sw = new StreamWriter(textBoxDelete.Text, false, Encoding.GetEncoding("Shift_JIS"));
             sw.WriteLine("product-id\tproduct-id-type\ttitle\tsku\titem-condition\tprice\titem-note\tquantity\tadd-delete\twill-ship-internationally");
+            for (int i = 0; i < earlier.Count; i++)
+            {
+                sw.WriteLine(earlier[i]);
+            }
             for (int i = 0; i < listViewDelete.Items.Count; i++)
             {
             sw.WriteLine(listViewDelete.Items[i].SubItems[10].Text + "\t" 

@@ -65,7 +65,7 @@ namespace Amazon2.Tests
         [Fact]
         public void CrossedLookupsAreQueuedAndAppendedToNewDeletionFile()
         {
-            using (var form = Open(listing, deletion, "1000", "50000"))
+            using (var form = Open(listing, deletion, "1600", "50000"))
             {
                 Lookup(form, "9784101010014");
                 Assert.Equal("4101010013", Field<Label>(form, "labelISBN10").Text);
@@ -82,6 +82,12 @@ namespace Amazon2.Tests
                 Assert.Equal("×", Field<Label>(form, "labelHanteiKekka").Text);
                 Assert.Equal(new[] { "猫の本", "犬の本" }, Field<ListView>(form, "listViewDelete").Items.Cast<ListViewItem>().Select(i => i.Text));
                 Assert.Equal(new[] { Header, first, "4000000047\t1\t犬の本\tSKU2\t3\t600\t\t2\td\tY" }, File.ReadAllLines(deletion, ShiftJis));
+
+                // Judged x but not in the listing: nothing is queued or written.
+                Lookup(form, "9784061826311");
+                Assert.Equal("×", Field<Label>(form, "labelHanteiKekka").Text);
+                Assert.Equal(2, Field<ListView>(form, "listViewDelete").Items.Count);
+                Assert.Equal(3, File.ReadAllLines(deletion, ShiftJis).Length);
             }
         }
 
