@@ -38,7 +38,6 @@ namespace Amazon2
             if (!Properties.Settings.Default.FileName.Equals(""))
             {
 
-                string[] dataarrayMatch = new string[12];
                 string file = Properties.Settings.Default.FileName;
                 StreamReader sr = new StreamReader(file, Encoding.GetEncoding("Shift_JIS"));
 
@@ -52,8 +51,7 @@ namespace Amazon2
                 while ((str1 = sr.ReadLine()) != null)
                 {
                     //区切り文字\tで分割したものを戻り値とする
-                    string instr = str1;
-                    string[] result = instr.Split('\t');
+                    string[] result = str1.Split('\t');
                     // Column 10 holds the product ID. Leading zeros may be lost in the listing
                     // file, so 9- and 8-character IDs are left-padded back to 10 to match the
                     // generated ISBN-10. A blank or short line with fewer than 11 tab fields has
@@ -251,7 +249,7 @@ namespace Amazon2
                     if (response != null)
                     {
                         //ランク
-                        labelRankHyoji.Text = (response.Items[0].Item[0].SalesRank);
+                        labelRankHyoji.Text = response.Items[0].Item[0].SalesRank;
                         rankweb = labelRankHyoji.Text;
                     }
                     // With no rank from the service, a large placeholder rank is substituted
@@ -421,7 +419,6 @@ namespace Amazon2
                 Properties.Settings.Default.FileName = openFileDialog1.FileName;
                 Properties.Settings.Default.Save();
 
-                string[] dataarrayMatch = new string[12];
                 string file = Properties.Settings.Default.FileName;
                 StreamReader sr = new StreamReader(file, Encoding.GetEncoding("Shift_JIS"));
 
@@ -432,8 +429,7 @@ namespace Amazon2
                 while ((str1 = sr.ReadLine()) != null)
                 {
                     //区切り文字\tで分割したものを戻り値とする
-                    string instr = str1;
-                    string[] result = instr.Split('\t');
+                    string[] result = str1.Split('\t');
                     // Same rules as at form load: a line without the product ID column is skipped,
                     // and 9- or 8-character product IDs get leading zeros so they compare equal to
                     // the 10-character ISBN-10.
