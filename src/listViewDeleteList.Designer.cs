@@ -251,7 +251,7 @@ namespace Amazon2
             this.listViewSyuppinList.UseCompatibleStateImageBehavior = false;
             this.listViewSyuppinList.View = System.Windows.Forms.View.Details;
             this.listViewSyuppinList.Visible = false;
-            this.listViewSyuppinList.SelectedIndexChanged += new System.EventHandler(this.listView1_SelectedIndexChanged);
+            this.listViewSyuppinList.SelectedIndexChanged += new System.EventHandler(this.listViewSyuppinList_SelectedIndexChanged);
             // 
             // columnHeader0
             // 

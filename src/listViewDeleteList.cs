@@ -316,7 +316,7 @@ namespace Amazon2
             }
         }
 
-        private void listView1_SelectedIndexChanged(object sender, EventArgs e)
+        private void listViewSyuppinList_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 
