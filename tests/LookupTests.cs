@@ -6,7 +6,7 @@ using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
-using static Amazon2.Tests.FormJobTests;
+using static Amazon2.Tests.FormTests;
 
 namespace Amazon2.Tests
 {

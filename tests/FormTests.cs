@@ -11,7 +11,7 @@ using Xunit;
 namespace Amazon2.Tests
 {
     // Drives the real form as Program.Main builds it; settings are the test host's own.
-    public class FormJobTests
+    public class FormTests
     {
         internal const string Header = "product-id\tproduct-id-type\ttitle\tsku\titem-condition\tprice\titem-note\tquantity\tadd-delete\twill-ship-internationally";
         internal static readonly Encoding ShiftJis = Encoding.GetEncoding("Shift_JIS");
